@@ -8,7 +8,7 @@ namespace CELL50Lib
 	{
 		private readonly IConnectionPointContainer m_ConnectionPointContainer;
 		private IConnectionPoint m_ConnectionPoint;
-		private List<_DCell2000Events_SinkHelper> m_aEventSinkHelpers;
+		private readonly List<_DCell2000Events_SinkHelper> m_aEventSinkHelpers = new List<_DCell2000Events_SinkHelper>();
 
 		public _DCell2000Events_EventProvider(object pointContainer)
 		{
@@ -23,7 +23,6 @@ namespace CELL50Lib
 				{
 					Guid iid = typeof(_DCell2000Events).GUID;
 					m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
-					m_aEventSinkHelpers = new List<_DCell2000Events_SinkHelper>();
 				}
 				_DCell2000Events_SinkHelper sink = new _DCell2000Events_SinkHelper(handler);
 				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
@@ -35,7 +34,7 @@ namespace CELL50Lib
 		{
 			lock (this)
 			{
-				int i = m_aEventSinkHelpers == null ? -1 : m_aEventSinkHelpers.FindIndex(sink => Equals(sink.m_Handler, handler));
+				int i = m_aEventSinkHelpers.FindIndex(sink => Equals(sink.m_Handler, handler));
 				if (i < 0)
 					return;
 				m_ConnectionPoint.Unadvise(m_aEventSinkHelpers[i].m_dwCookie);
@@ -53,7 +52,7 @@ namespace CELL50Lib
 					return;
 				foreach (_DCell2000Events_SinkHelper sink in m_aEventSinkHelpers)
 					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				m_aEventSinkHelpers = null;
+				m_aEventSinkHelpers.Clear();
 				m_ConnectionPoint = null;
 			}
 		}
