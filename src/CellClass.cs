@@ -1055,7 +1055,7 @@ namespace CELL50Lib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21b)]
 		public virtual extern bool SetOleItemStyle([MarshalAs(UnmanagedType.BStr)] string name, int style, int value);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(540)]
-		public virtual extern bool ChangeOleItemDescriptor([MarshalAs(UnmanagedType.LPWStr)] string oldName, [MarshalAs(UnmanagedType.LPWStr)] string newName);
+		public virtual extern bool ChangeOleItemDescriptor([MarshalAs(UnmanagedType.BStr)] string oldName, [MarshalAs(UnmanagedType.BStr)] string newName);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21d)]
 		public virtual extern int RSDefXmlSet([MarshalAs(UnmanagedType.BStr)] string setName, [MarshalAs(UnmanagedType.BStr)] string xmlSource, int mode);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21e)]

@@ -1228,7 +1228,7 @@ namespace CELL50Lib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21b)]
         bool SetOleItemStyle([MarshalAs(UnmanagedType.BStr)] string name, int style, int value);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(540)]
-        bool ChangeOleItemDescriptor([MarshalAs(UnmanagedType.LPWStr)] string oldName, [MarshalAs(UnmanagedType.LPWStr)] string newName);
+        bool ChangeOleItemDescriptor([MarshalAs(UnmanagedType.BStr)] string oldName, [MarshalAs(UnmanagedType.BStr)] string newName);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21d)]
         int RSDefXmlSet([MarshalAs(UnmanagedType.BStr)] string setName, [MarshalAs(UnmanagedType.BStr)] string xmlSource, int mode);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21e)]
