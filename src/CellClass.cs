@@ -317,7 +317,7 @@ namespace CELL50Lib
 		public virtual extern void CloseDatabase();
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xb9)]
 		public virtual extern void CloseRowset();
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0xba)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xba)]
 		public virtual extern void Localize([MarshalAs(UnmanagedType.BStr)] string languageFile);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xbb)]
 		public virtual extern void SetButtonCell(int col, int row, int sheet, [MarshalAs(UnmanagedType.BStr)] string text, int flags, [MarshalAs(UnmanagedType.BStr)] string hint, int style);
@@ -1147,9 +1147,9 @@ namespace CELL50Lib
 		public virtual extern bool SetSheetLabelAlias(int sheet, [MarshalAs(UnmanagedType.BStr)] string alias);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x248)]
 		public virtual extern bool ShowSheetLabelAlias(bool show);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x249), TypeLibFunc((short) 0x40)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x249), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern bool ChangeSheetLabelAlias(int sheet, [MarshalAs(UnmanagedType.BStr)] string alias);
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x24a), TypeLibFunc((short) 0x40)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x24a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void DeleteSheetLabelAlias(int sheet);
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x24b)]

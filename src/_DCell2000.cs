@@ -5,12 +5,12 @@ namespace CELL50Lib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Calls through this interface are late-bound: InterfaceType 2 is InterfaceIsIDispatch, so
+    /// Calls through this interface are late-bound: the interface is InterfaceIsIDispatch, so
     /// every call goes through IDispatch::Invoke using the member's DispId. The DispId values, not
-    /// the order of declarations, must match the control's type library. TypeLibType 4112 combines
+    /// the order of declarations, must match the control's type library. TypeLibType combines
     /// the dispatchable and hidden type-library flags.
     /// </summary>
-    [ComImport, Guid("A8B053A1-ACBB-47B1-9ECC-5A286BBB7B20"), TypeLibType((short) 4112), InterfaceType((short) 2)]
+    [ComImport, Guid("A8B053A1-ACBB-47B1-9ECC-5A286BBB7B20"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCell2000
     {
         /// <summary>
@@ -401,10 +401,10 @@ namespace CELL50Lib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xb9)]
         void CloseRowset();
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member as hidden in the type library. It can still be called
+        /// TypeLibFunc FHidden marks the member as hidden in the type library. It can still be called
         /// by its DispId.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0xba)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xba)]
         void Localize([MarshalAs(UnmanagedType.BStr)] string languageFile);
         /// <summary>
         /// The button text, the hint and the style all travel in one call. Changing any one of them
@@ -1320,9 +1320,9 @@ namespace CELL50Lib
         bool SetSheetLabelAlias(int sheet, [MarshalAs(UnmanagedType.BStr)] string alias);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x248)]
         bool ShowSheetLabelAlias(bool show);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x249), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x249), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool ChangeSheetLabelAlias(int sheet, [MarshalAs(UnmanagedType.BStr)] string alias);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x24a), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x24a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DeleteSheetLabelAlias(int sheet);
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x24b)]
